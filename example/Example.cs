@@ -14,7 +14,8 @@ bolts.Add(new Model.BoltData(2, "VIN002", 2, "49.8", "33", 0, DateTime.Now, Date
 logins.Add(new Model.Login { id = 1, username = "admin", password = "admin" });
 logins.Add(new Model.Login { id = 2, username = "worker", password = "1234" });
 
-Console.WriteLine($"bolt 1: {bolts.GetModel(1).vin}, torque {bolts.GetModel(1).torque}");
+var bolt = bolts.GetModel(1);
+Console.WriteLine($"bolt 1: {bolt.vin}, torque {bolt.torque}");
 Console.WriteLine($"worker: id {logins.GetModel("worker").id}");
 Console.WriteLine($"bolt 3: {bolts.GetModel(3)?.vin ?? "null"}");
 var list = bolts.GetList(out long count);

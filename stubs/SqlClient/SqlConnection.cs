@@ -1,5 +1,5 @@
 // Stands in for SQL Server, which these machines lack: the tables live in the SQLite file that
-// the connection string names. Against a real SQL Server, reference System.Data.SqlClient instead.
+// the connection string names.
 namespace System.Data.SqlClient
 {
 	public class SqlConnection : Microsoft.Data.Sqlite.SqliteConnection
