@@ -1,11 +1,11 @@
-#:project ../001_BLL/BLL.csproj
+#:project ../BLL/BLL.csproj
 #:property PublishAot=false
 using Dapper;
 
 File.Delete("Bolt.db");
 SqlServerDAL.DbHelper.connectionString = "Data Source=Bolt.db";
 using (var conn = SqlServerDAL.DbHelper.Open())
-	conn.Execute(File.ReadAllText("../003_SqlServerDAL/schema.sql"));
+	conn.Execute(File.ReadAllText("../SqlServerDAL/schema.sql"));
 
 var bolts = new BLL.BoltData();
 var logins = new BLL.Login();
